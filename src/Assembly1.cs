@@ -227,6 +227,45 @@ using System.Runtime.InteropServices;
 		}
 	}
 
+	internal sealed partial class _INChantSREvents_EventProvider
+	{
+		event _INChantSREvents_ClientFocusControlEventEventHandler _INChantSREvents_Event.ClientFocusControlEvent
+		{
+			add { add_ClientFocusControlEvent(value); }
+			remove { remove_ClientFocusControlEvent(value); }
+		}
+
+		event _INChantSREvents_ClientCommandTableEventEventHandler _INChantSREvents_Event.ClientCommandTableEvent
+		{
+			add { add_ClientCommandTableEvent(value); }
+			remove { remove_ClientCommandTableEvent(value); }
+		}
+
+		event _INChantSREvents_ClientHasEventEventHandler _INChantSREvents_Event.ClientHasEvent
+		{
+			add { add_ClientHasEvent(value); }
+			remove { remove_ClientHasEvent(value); }
+		}
+
+		/// <summary>
+		/// Unadvises every sink still connected and releases the connection point, so that nothing
+		/// more is delivered. With no sink left, the connection point is already null and there is
+		/// nothing to do.
+		/// </summary>
+		public void Finalize()
+		{
+			lock(this)
+			{
+				if (null == m_ConnectionPoint) return;
+				foreach (_INChantSREvents_SinkHelper tmpSink in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+	}
+
 	/////////////////////////////////////////////////////////
 	//                     IChantAudio Event sink helper
 
@@ -326,6 +365,32 @@ using System.Runtime.InteropServices;
 		}
 	}
 
+	internal sealed partial class _INChantAudioEvents_EventProvider
+	{
+		event _INChantAudioEvents_ClientHasEventEventHandler _INChantAudioEvents_Event.ClientHasEvent
+		{
+			add { add_ClientHasEvent(value); }
+			remove { remove_ClientHasEvent(value); }
+		}
+
+		/// <summary>
+		/// The same cleanup as the SR provider: every sink is unadvised, then the connection point
+		/// is released.
+		/// </summary>
+		public void Finalize()
+		{
+			lock(this)
+			{
+				if (null == m_ConnectionPoint) return;
+				foreach (_INChantAudioEvents_SinkHelper tmpSink in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+	}
+
 	////////////////////////////////////////////////////////
 	//                    IChantTTS Event sink helper
 
@@ -421,6 +486,32 @@ using System.Runtime.InteropServices;
 		{
 			Finalize();
 			GC.SuppressFinalize(this);
+		}
+	}
+
+	internal sealed partial class _INChantTTSEvents_EventProvider
+	{
+		event _INChantTTSEvents_ClientHasEventEventHandler _INChantTTSEvents_Event.ClientHasEvent
+		{
+			add { add_ClientHasEvent(value); }
+			remove { remove_ClientHasEvent(value); }
+		}
+
+		/// <summary>
+		/// The same cleanup as the SR provider: every sink is unadvised, then the connection point
+		/// is released.
+		/// </summary>
+		public void Finalize()
+		{
+			lock(this)
+			{
+				if (null == m_ConnectionPoint) return;
+				foreach (_INChantTTSEvents_SinkHelper tmpSink in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
 		}
 	}
 }

@@ -458,4 +458,13 @@ namespace NSpeechKitLib
         [DispId(0x15)]
         void WindowProc([In, ComAliasName("stdole.OLE_HANDLE")] int hWnd, [In] int Msg, [In] int wParam = 0, [In] int lParam = 0);
     }
+
+    /// <summary>
+    /// Coclass interface of NChantAudioClass, under the Guid of INChantAudio, so that
+    /// "new NChantAudio()" creates an NChantAudioClass.
+    /// </summary>
+    [ComImport, Guid("BD67DA12-0D9D-4600-8C0A-CD643395A006"), CoClass(typeof(NChantAudioClass))]
+    public interface NChantAudio : INChantAudio, _INChantAudioEvents_Event
+    {
+    }
 }

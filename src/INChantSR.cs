@@ -355,4 +355,14 @@ namespace NSpeechKitLib {
             [In] int wParam = 0, 
             [In] int lParam = 0);
     }
+
+    /// <summary>
+    /// Coclass interface of NChantSRClass: it carries the Guid of the default interface, and
+    /// CoClass makes "new NChantSR()" create an NChantSRClass.
+    /// </summary>
+    [Guid("70F4434F-11C7-4C75-96DF-61A2A7F4BE75")]
+    [ComImport()]
+    [CoClass(typeof(NChantSRClass))]
+    public interface NChantSR : INChantSR, _INChantSREvents_Event {
+    }
 }

@@ -279,5 +279,18 @@ namespace NSpeechKitLib
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(46)]
 		public virtual extern void WindowProc([In][ComAliasName("stdole.OLE_HANDLE")] int hWnd, [In] int Msg, [In] int wParam = 0, [In] int lParam = 0);
+
+		/// <summary>
+		/// The events of _INChantSREvents_Event. The runtime routes += and -= to the provider
+		/// that ComEventInterface names on that interface.
+		/// </summary>
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _INChantSREvents_ClientHasEventEventHandler ClientHasEvent;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _INChantSREvents_ClientCommandTableEventEventHandler ClientCommandTableEvent;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern event _INChantSREvents_ClientFocusControlEventEventHandler ClientFocusControlEvent;
 	}
 }

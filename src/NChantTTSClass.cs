@@ -152,7 +152,7 @@ namespace NSpeechKitLib
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(30)]
-        public virtual extern void ShowDialog([In()] ChantDialog eChantDialog, [In(), ComAliasName("stdole.OLE_HANDLE")] int hWndOwner = 0, [In(), Optional(), DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] string bszTitle, [In(), Optional(), DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] string bszOptions);
+        public virtual extern void ShowDialog([In()] ChantDialog eChantDialog, [In(), ComAliasName("stdole.OLE_HANDLE"), Optional(), DefaultParameterValue(0)] int hWndOwner, [In(), Optional(), DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] string bszTitle, [In(), Optional(), DefaultParameterValue("")] [MarshalAs(UnmanagedType.BStr)] string bszOptions);
 
         /// <summary>
         /// vPlayback is passed as a VARIANT and, by default, treated as text (CPOText) and played
@@ -190,5 +190,12 @@ namespace NSpeechKitLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(36)]
         public virtual extern void WindowProc([In(), ComAliasName("stdole.OLE_HANDLE")] int hWnd, [In()] int Msg, [In(), Optional(), DefaultParameterValue(0)] int wParam, [In(), Optional(), DefaultParameterValue(0)] int lParam);
+
+        /// <summary>
+        /// The event of _INChantTTSEvents_Event, connected through the provider that
+        /// ComEventInterface names on that interface.
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _INChantTTSEvents_ClientHasEventEventHandler ClientHasEvent;
 	}
 }

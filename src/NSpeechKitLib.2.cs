@@ -25,8 +25,18 @@ namespace NSpeechKitLib
     /// Kept hidden from COM because it only backs the managed event wrapper for ClientHasEvent.
     /// </summary>
     [ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (16)))]
     public delegate void _INChantAudioEvents_ClientHasEventEventHandler();
+
+    /// <summary>
+    /// Managed event view of _INChantAudioEvents. The runtime reads ComEventInterface to create
+    /// the provider that connects each handler to the engine's connection point.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_INChantAudioEvents), typeof(_INChantAudioEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _INChantAudioEvents_Event
+    {
+        event _INChantAudioEvents_ClientHasEventEventHandler ClientHasEvent;
+    }
 
     /// <summary>
     /// Event source for speech-recognition components. Reordering members here has no effect, but
@@ -54,16 +64,27 @@ namespace NSpeechKitLib
     }
 
     [ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (16)))]
     public delegate void _INChantSREvents_ClientCommandTableEventEventHandler([MarshalAs(UnmanagedType.BStr)] string pszVal, int lVal);
     
     [ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (16)))]
     public delegate void _INChantSREvents_ClientFocusControlEventEventHandler([MarshalAs(UnmanagedType.BStr)] string pszVal, int lVal);
     
     [ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (16)))]
     public delegate void _INChantSREvents_ClientHasEventEventHandler();
+
+    /// <summary>
+    /// Managed event view of _INChantSREvents, one event per method of the events interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_INChantSREvents), typeof(_INChantSREvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _INChantSREvents_Event
+    {
+        event _INChantSREvents_ClientHasEventEventHandler ClientHasEvent;
+
+        event _INChantSREvents_ClientCommandTableEventEventHandler ClientCommandTableEvent;
+
+        event _INChantSREvents_ClientFocusControlEventEventHandler ClientFocusControlEvent;
+    }
 
     /// <summary>
     /// Event source for text-to-speech components. NChantTTSClass names it in ComSourceInterfaces,
@@ -81,6 +102,15 @@ namespace NSpeechKitLib
     }
 
     [ComVisible(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (16)))]
     public delegate void _INChantTTSEvents_ClientHasEventEventHandler();
+
+    /// <summary>
+    /// Managed event view of _INChantTTSEvents.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_INChantTTSEvents), typeof(_INChantTTSEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _INChantTTSEvents_Event
+    {
+        event _INChantTTSEvents_ClientHasEventEventHandler ClientHasEvent;
+    }
 }

@@ -2,6 +2,7 @@
 
 namespace NSpeechKitLib
 {
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     /// <summary>
@@ -162,6 +163,17 @@ namespace NSpeechKitLib
     }
 
     /// <summary>
+    /// Coclass interface of NChantTTSClass, under the Guid of INChantTTS, so that
+    /// "new NChantTTS()" creates an NChantTTSClass.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("67D96148-D56F-4C93-AAAF-7E623549D46A")]
+    [CoClassAttribute(typeof(NChantTTSClass))]
+    public interface NChantTTS : INChantTTS, _INChantTTSEvents_Event
+    {
+    }
+
+    /// <summary>
     /// COM class wrapper: members are extern and bound by the runtime to the registered coclass, so
     /// every signature and DispId must match the type library exactly or calls land on the wrong
     /// member.
@@ -177,6 +189,7 @@ namespace NSpeechKitLib
         /// DispIds here restart at 1 and differ from INChantTTS, so the same method name maps to a
         /// different dispatch slot on each interface; never copy ids between them.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1)]
         public virtual extern int GetNumberProperty([In] ChantNumberProperty eChantNumberProperty);
 
@@ -184,6 +197,7 @@ namespace NSpeechKitLib
         /// Takes two index arguments where the TTS interface takes one, so argument order differs
         /// between the two interfaces.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(2)]
         public virtual extern int GetResourceCount([In] ChantSpeechResource eChantSpeechResource, [In] int nIndex1 = 0, [In] int nIndex2 = 0);
 
@@ -191,37 +205,48 @@ namespace NSpeechKitLib
         /// The audio class adds a third index to the resource property getters; unused indexes
         /// default to zero.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(3)]
         public virtual extern ulong GetResourceLargeNumberProperty([In] ChantResourceNumberProperty eChantResourceNumberProperty, [In] int nIndex1, [In] int nIndex2 = 0, [In] int nIndex3 = 0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(4)]
         public virtual extern int GetResourceNumberProperty([In] ChantResourceNumberProperty eChantResourceNumberProperty, [In] int nIndex1, [In] int nIndex2 = 0, [In] int nIndex3 = 0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(5)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetResourceStringProperty([In] ChantResourceStringProperty eChantResourceStringProperty, [In] int nIndex1, [In] int nIndex2 = 0, [In] int nIndex3 = 0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(6)]
         public virtual extern void PausePlayback();
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(7)]
         public virtual extern void RegisterCallback([In] ChantCallback eChantCallback);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(8)]
         public virtual extern void RemoveResource([In] ChantSpeechResource eChantSpeechResource, [In] int nResourceID);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(9)]
         public virtual extern void ResumePlayback();
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(10)]
         public virtual extern int RetainResource([In] ChantSpeechResource eChantSpeechResource, [In] int nResourceID);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(11)]
         public virtual extern void SetNumberProperty([In] ChantNumberProperty eChantNumberProperty, [In] int nVal);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(12)]
         public virtual extern void SetStringProperty([In] ChantStringProperty eChantStringProperty, [In, MarshalAs(UnmanagedType.BStr)] string bszVal);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(13)]
         public virtual extern void ShowDialog([In] ChantDialog eChantDialog, [In, ComAliasName("stdole.OLE_HANDLE")] int hWndOwner = 0, [In, MarshalAs(UnmanagedType.BStr)] string bszTitle = "", [In, MarshalAs(UnmanagedType.BStr)] string bszOptions = "");
 
@@ -229,6 +254,7 @@ namespace NSpeechKitLib
         /// Unlike the TTS engine, audio playback takes a device id first and defaults the playback
         /// object to a file rather than text.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(14)]
         public virtual extern void StartPlayback([In] int mDeviceID, [In, MarshalAs(UnmanagedType.Struct)] object vPlayback, [In] int nPlaybackSize = 0, [In] ChantPlaybackObject eChantPlaybackObject = ChantPlaybackObject.CPOFile, [In] ChantAudioFormat eChantAudioFormat = ChantAudioFormat.CAFDefault, [In] ChantPlaybackStyle eChantPlaybackStyle = ChantPlaybackStyle.CPSAsynchronous);
 
@@ -236,26 +262,40 @@ namespace NSpeechKitLib
         /// The result is written to the target described by vRecordingResult; its type must match
         /// eChantRecordingResult, which defaults to a file.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(15)]
         public virtual extern void StartRecording([In] int mDeviceID, [In, MarshalAs(UnmanagedType.Struct)] object vRecordingResult, [In] ChantRecordingResult eChantRecordingResult = ChantRecordingResult.CRRFile, [In] ChantAudioFormat eChantAudioFormatRecordingResult = ChantAudioFormat.CAFDefault);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(16)]
         public virtual extern void StopPlayback();
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(17)]
         public virtual extern void StopRecording();
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(18)]
         public virtual extern void UnregisterCallback([In] ChantCallback eChantCallback);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(19)]
         public virtual extern byte[] GetResourceByteArrayProperty([In] ChantResourceNumberProperty eChantResourceNumberProperty, [In] int nIndex1, [In] int nIndex2 = 0, [In] int nIndex3 = 0);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(20)]
         public virtual extern uint SkipPlayback([In] int nSkipType = 1, [In] int nVal = 1);
 
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(21)]
         public virtual extern void WindowProc([In, ComAliasName("stdole.OLE_HANDLE")] int hWnd, [In] int Msg, [In] int wParam = 0, [In] int lParam = 0);
+
+        /// <summary>
+        /// The event of _INChantAudioEvents_Event, connected through the provider that
+        /// ComEventInterface names on that interface.
+        /// </summary>
+        [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern event _INChantAudioEvents_ClientHasEventEventHandler ClientHasEvent;
     }
 }
 
