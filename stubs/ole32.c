@@ -150,7 +150,7 @@ static void com_release(void *p) { ((uint32_t (*)(void *))VTBL(p)[2])(p); }
 
 /*
  * Calls one method of the events interface on every advised sink: slot 7 is its first method,
- * ClientHasEvent; the recognizer's slots 8 and 9 take a string and a number.
+ * ClientHasEvent; the recognizer's slots 8 and 9 take a string, freed here, and a number.
  */
 static void fire(Obj *o, int slot, Text *text, int value)
 {
@@ -173,7 +173,7 @@ static void entry_free(Entry *e) { bstr_free(e->text); bstr_free(e->command); bs
 /* Appends a callback the object was asked to report to its event list, then tells the sinks. */
 static void report(Obj *o, Entry e)
 {
-	if (e.callback < 0 || e.callback >= MAX_PROPERTY || !o->callbacks[e.callback]) { entry_free(&e); return; }
+	if (!o->callbacks[e.callback]) { entry_free(&e); return; }
 	o->entries = realloc(o->entries, sizeof(Entry) * (o->nentries + 1));
 	o->entries[o->nentries++] = e;
 	fire(o, 7, NULL, 0);
