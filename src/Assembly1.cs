@@ -107,7 +107,7 @@ using System.Runtime.InteropServices;
 			{
 				// Count is read before RemoveAt, so count <= 1 means the sink being removed was
 				// the last one.
-				int count = m_aEventSinkHelpers.Count;
+				int count = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_INChantSREvents_SinkHelper tmpSink = (_INChantSREvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -151,7 +151,7 @@ using System.Runtime.InteropServices;
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_INChantSREvents_SinkHelper tmpSink = (_INChantSREvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -188,7 +188,7 @@ using System.Runtime.InteropServices;
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_INChantSREvents_SinkHelper tmpSink = (_INChantSREvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -331,7 +331,7 @@ using System.Runtime.InteropServices;
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_INChantAudioEvents_SinkHelper tmpSink = (_INChantAudioEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -455,7 +455,7 @@ using System.Runtime.InteropServices;
 		{
 			lock(this)
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = null == m_aEventSinkHelpers ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < count; i++)
 				{
 					_INChantTTSEvents_SinkHelper tmpSink = (_INChantTTSEvents_SinkHelper)m_aEventSinkHelpers[i];

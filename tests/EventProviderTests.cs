@@ -77,6 +77,7 @@ public class EventProviderTests
     {
         Source source = Open(name);
         var added = new Counter();
+        source.Remove(added);
         source.Add(added);
 
         source.Remove(new Counter());
