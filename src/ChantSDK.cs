@@ -373,7 +373,7 @@ namespace NSpeechKitLib
     /// Reordering, inserting or removing a method calls the wrong native entry point, even though
     /// the DispIds stay correct.
     /// </summary>
-    [ComImport, Guid("BD67DA12-0D9D-4600-8C0A-CD643395A006"), TypeLibType((short) 0x12c0)]
+    [ComImport, Guid("BD67DA12-0D9D-4600-8C0A-CD643395A006"), TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FRestricted | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface INChantAudio
     {
         /// <summary>

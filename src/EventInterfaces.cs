@@ -9,7 +9,7 @@ namespace NSpeechKitLib
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("744E864B-0CEF-426E-BF97-3C8BF61BFEEE")]
     public interface _INChantAudioEvents
     {
@@ -43,7 +43,7 @@ namespace NSpeechKitLib
     /// changing a DispId stops that callback from arriving.
     /// </summary>
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("91BA00CB-ADA7-4DE7-9A9A-5A30611CCEE6")]
     [System.Runtime.InteropServices.ComImport()]
     public interface _INChantSREvents
@@ -91,7 +91,7 @@ namespace NSpeechKitLib
     /// so renaming it or its namespace breaks event hookup.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short) (4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("DB9F6080-90C3-447D-8864-35B621B3FEBF")]
     public interface _INChantTTSEvents

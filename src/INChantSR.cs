@@ -5,12 +5,12 @@ namespace NSpeechKitLib {
 
     /// <summary>
     /// COM interop declaration of the engine's dual interface; the Guid must match the registered
-    /// interface ID or QueryInterface fails. TypeLibType 4800 is the flag set the type library
-    /// reports for it (dual, dispatchable, not extensible) and should stay as imported.
+    /// interface ID or QueryInterface fails. TypeLibType is the flag set the type library reports
+    /// for it (dual, dispatchable, restricted, not extensible).
     /// </summary>
     [Guid("70F4434F-11C7-4C75-96DF-61A2A7F4BE75")]
     [ComImport()]
-    [TypeLibType(4800)]
+    [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FRestricted | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface INChantSR {
         /// <summary>
         /// DispIds are the dispatch numbers the component publishes; late-bound callers use them,

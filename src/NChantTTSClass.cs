@@ -12,7 +12,7 @@ namespace NSpeechKitLib
     [ComImport()]
     [ComSourceInterfaces("NSpeechKitLib._INChantTTSEvents\0\0")]
     [Guid("6F28F958-1033-4C9E-AFA3-FFD0FAE378D1")]
-    [TypeLibType(((short)2))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class NChantTTSClass : NChantTTS, _INChantTTSEvents_Event, INChantTTS
 	{
         /// <summary>
