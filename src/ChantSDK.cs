@@ -377,8 +377,7 @@ namespace NSpeechKitLib
     public interface INChantAudio
     {
         /// <summary>
-        /// DispIds run 1 through 21 without gaps. Some are written in hex, for example 0x10 is 16
-        /// and 0x13 is 19, and 20 is decimal; the sequence is still continuous.
+        /// DispIds run 1 through 21 without gaps.
         /// </summary>
         [DispId(1)]
         int GetNumberProperty([In] ChantNumberProperty eChantNumberProperty);
@@ -433,17 +432,17 @@ namespace NSpeechKitLib
         /// </summary>
         [DispId(15)]
         void StartRecording([In] int mDeviceID, [In, MarshalAs(UnmanagedType.Struct)] object vRecordingResult, [In] ChantRecordingResult eChantRecordingResult = ChantRecordingResult.CRRFile, [In] ChantAudioFormat eChantAudioFormatRecordingResult = ChantAudioFormat.CAFDefault);
-        [DispId(0x10)]
+        [DispId(16)]
         void StopPlayback();
-        [DispId(0x11)]
+        [DispId(17)]
         void StopRecording();
-        [DispId(0x12)]
+        [DispId(18)]
         void UnregisterCallback([In] ChantCallback eChantCallback);
         /// <summary>
         /// This reuses the number-property enum as its selector, so which properties yield byte
         /// arrays is decided by the component, not by a separate enum.
         /// </summary>
-        [DispId(0x13)]
+        [DispId(19)]
         byte[] GetResourceByteArrayProperty([In] ChantResourceNumberProperty eChantResourceNumberProperty, [In] int nIndex1, [In] int nIndex2 = 0, [In] int nIndex3 = 0);
         /// <summary>
         /// Both arguments default to 1 at the call site. The unsigned return value is passed
@@ -455,7 +454,7 @@ namespace NSpeechKitLib
         /// hWnd uses the same 32-bit OLE_HANDLE marshaling as ShowDialog. wParam and lParam are
         /// 32-bit ints, so wider message parameters cannot be passed through this signature.
         /// </summary>
-        [DispId(0x15)]
+        [DispId(21)]
         void WindowProc([In, ComAliasName("stdole.OLE_HANDLE")] int hWnd, [In] int Msg, [In] int wParam = 0, [In] int lParam = 0);
     }
 
