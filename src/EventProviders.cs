@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 
 	///////////////////////////////////////////////////////////
-	//                     IChantSR Event sink helper
+	//                     INChantSR Event sink helper
 
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed class _INChantSREvents_SinkHelper : _INChantSREvents
@@ -78,7 +78,7 @@ using System.Runtime.InteropServices;
 			// so the next add runs Init again.
 			Guid tmpIID = new Guid(0x91ba00cb, 0xada7, 0x4de7, 0x9a, 0x9a, 0x5a, 0x30, 0x61, 0x1c, 0xce, 0xe6);
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (UCOMIConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -267,7 +267,7 @@ using System.Runtime.InteropServices;
 	}
 
 	/////////////////////////////////////////////////////////
-	//                     IChantAudio Event sink helper
+	//                     INChantAudio Event sink helper
 
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed class _INChantAudioEvents_SinkHelper : _INChantAudioEvents
@@ -309,7 +309,7 @@ using System.Runtime.InteropServices;
 			UCOMIConnectionPoint tmpConnectionPoint = null;
 			Guid tmpIID = new Guid(0x744e864b, 0x0cef, 0x426e, 0xbf, 0x97, 0x3c, 0x8b, 0xf6, 0x1b, 0xfe, 0xee);
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (UCOMIConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -392,7 +392,7 @@ using System.Runtime.InteropServices;
 	}
 
 	////////////////////////////////////////////////////////
-	//                    IChantTTS Event sink helper
+	//                    INChantTTS Event sink helper
 
 	[ClassInterface(ClassInterfaceType.None)]
 	public sealed class _INChantTTSEvents_SinkHelper : _INChantTTSEvents
@@ -433,7 +433,7 @@ using System.Runtime.InteropServices;
 			UCOMIConnectionPoint tmpConnectionPoint = null;
 			Guid tmpIID = new Guid(0xdb9f6080, 0x90c3, 0x447d, 0x88, 0x64, 0x35, 0xb6, 0x21, 0xb3, 0xfe, 0xbf);
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-			m_ConnectionPoint = (UCOMIConnectionPoint) tmpConnectionPoint;
+			m_ConnectionPoint = tmpConnectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
